@@ -31,8 +31,4 @@ public class Selectionscript : MonoBehaviour
 	public virtual void Main()
 	{
 	}
-
-	public Selectionscript()
-	{
-	}
 }
